@@ -1,0 +1,28 @@
+using Rhino;
+using Rhino.Commands;
+using Rhino.Geometry;
+using Rhino.Input;
+using Rhino.Input.Custom;
+using Rhino.PlugIns;
+using System;
+
+namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
+{
+    [CommandStyle(Style.ScriptRunner)]
+    public class ProjectCommand_b3579411 : Rhino.Commands.Command
+    {
+        public static ProjectCommand_b3579411 Instance { get; private set; }
+        public Guid CommandId { get; } = new Guid("b3579411-9f66-4b6d-a573-4c0678e06663");
+        public ProjectCommand_b3579411()
+        {
+            Instance = this;
+        }
+        public override string EnglishName => "RevAlign";
+        protected override string CommandContextHelpUrl => "";
+        protected override Result RunCommand(RhinoDoc doc, RunMode mode)
+        {
+            ProjectPlugin.Initialize();
+            return ProjectPlugin.RunCode(this, CommandId, doc, mode);
+        }
+    }
+}
